@@ -14,7 +14,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class freshwaste_plantmaster_aspx : sbm.freshwaste_plantmaster, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public partial class freshwaste_plantmaster_aspx : sbm.freshwaste_plantmaster, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         #line 671 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
         
