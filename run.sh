@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # ./run.sh start | stop | test
-#   start: installs what is missing (as root, from Debian's packages), builds, and serves the page
-#          at http://127.0.0.1:8080/CIVIL/freshwaste_plantmaster.aspx, left running.
+#   start: installs what is missing (as root, from Debian's packages), starts PostgreSQL, builds
+#          and serves the page at
+#          http://127.0.0.1:8080/CIVIL/freshwaste_plantmaster.aspx, left running.
 #   stop:  stops the site.
 #   test:  start, run the tests against the site, stop.
 set -euo pipefail
@@ -13,15 +14,30 @@ install() {
     command -v mcs >/dev/null || missing+=(mono-devel)
     command -v fastcgi-mono-server4 >/dev/null || missing+=(mono-fastcgi-server4)
     [ -e /usr/lib/mono/4.5/System.Web.Extensions.dll ] || missing+=(libmono-system-web-extensions4.0-cil)
-    command -v nginx >/dev/null || [ -x /usr/sbin/nginx ] || missing+=(nginx-light)
+    [ -x /usr/sbin/nginx ] || missing+=(nginx-light)
+    command -v pg_ctlcluster >/dev/null || missing+=(postgresql)
     if [ ${#missing[@]} -gt 0 ]; then
         apt-get update
         DEBIAN_FRONTEND=noninteractive apt-get install -y "${missing[@]}"
     fi
 }
 
+# Starts PostgreSQL, makes the role and database sbm when missing and applies db/schema.sql.
+database() {
+    [ -n "$(pg_lsclusters -h)" ] || pg_createcluster "$(ls /usr/lib/postgresql | sort -V | tail -n 1)" main
+    pg_lsclusters -h | while read -r version cluster _ status _; do
+        [ "$status" = online ] || pg_ctlcluster "$version" "$cluster" start
+    done
+    su postgres -c "psql -tAc \"select 1 from pg_roles where rolname = 'sbm'\"" | grep -q 1 ||
+        su postgres -c "psql -qc \"create role sbm login password 'sbm'\""
+    su postgres -c "psql -tAc \"select 1 from pg_database where datname = 'sbm'\"" | grep -q 1 ||
+        su postgres -c "createdb -O sbm sbm"
+    PGPASSWORD=sbm PGOPTIONS="-c client_min_messages=warning" psql -h 127.0.0.1 -U sbm -d sbm -qv ON_ERROR_STOP=1 -f db/schema.sql
+}
+
 start() {
     install
+    database
     dotnet build src/sbm.csproj -nologo -v q
     stop
     mkdir -p "$RUN/tmp"
