@@ -15,6 +15,7 @@ install() {
     command -v fastcgi-mono-server4 >/dev/null || missing+=(mono-fastcgi-server4)
     [ -e /usr/lib/mono/4.5/System.Web.Extensions.dll ] || missing+=(libmono-system-web-extensions4.0-cil)
     [ -x /usr/sbin/nginx ] || missing+=(nginx-light)
+    command -v curl >/dev/null || missing+=(curl)
     command -v pg_ctlcluster >/dev/null || missing+=(postgresql)
     if [ ${#missing[@]} -gt 0 ]; then
         apt-get update
@@ -53,14 +54,19 @@ start() {
 }
 
 stop() {
-    [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null || true
-    [ -f "$RUN/fastcgi.pid" ] && kill "$(cat "$RUN/fastcgi.pid")" 2>/dev/null || true
-    rm -f "$RUN/nginx.pid" "$RUN/fastcgi.pid"
+    local name pid
+    for name in nginx fastcgi; do
+        [ -f "$RUN/$name.pid" ] || continue
+        pid=$(cat "$RUN/$name.pid")
+        rm -f "$RUN/$name.pid"
+        kill "$pid" 2>/dev/null || continue
+        for _ in $(seq 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.2; done
+    done
 }
 
 case "${1:-}" in
     start) start ;;
     stop) stop ;;
-    test) start; trap stop EXIT; dotnet test tests -nologo ;;
+    test) trap stop EXIT; start; dotnet test tests -nologo ;;
     *) echo "usage: $0 start|stop|test" >&2; exit 2 ;;
 esac
