@@ -26,8 +26,12 @@ install() {
 # Starts PostgreSQL, makes the role and database sbm when missing and applies db/schema.sql.
 database() {
     [ -n "$(pg_lsclusters -h)" ] || pg_createcluster "$(ls /usr/lib/postgresql | sort -V | tail -n 1)" main
-    pg_lsclusters -h | while read -r version cluster _ status _; do
-        [ "$status" = online ] || pg_ctlcluster "$version" "$cluster" start
+    pg_lsclusters -h | while read -r version cluster port status _; do
+        [ "$status" = online ] && continue
+        # A server killed without a shutdown leaves its socket lock; its pid may now be another program's.
+        local lock=/var/run/postgresql/.s.PGSQL.$port.lock
+        [ -f "$lock" ] && [ "$(ps -o comm= -p "$(head -n 1 "$lock")")" != postgres ] && rm -f "$lock"
+        pg_ctlcluster "$version" "$cluster" start
     done
     su postgres -c "psql -tAc \"select 1 from pg_roles where rolname = 'sbm'\"" | grep -q 1 ||
         su postgres -c "psql -qc \"create role sbm login password 'sbm'\""
