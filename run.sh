@@ -28,9 +28,11 @@ database() {
     [ -n "$(pg_lsclusters -h)" ] || pg_createcluster "$(ls /usr/lib/postgresql | sort -V | tail -n 1)" main
     pg_lsclusters -h | while read -r version cluster port status _; do
         [ "$status" = online ] && continue
-        # A server killed without a shutdown leaves its socket lock; its pid may now be another program's.
-        local lock=/var/run/postgresql/.s.PGSQL.$port.lock
-        [ -f "$lock" ] && [ "$(ps -o comm= -p "$(head -n 1 "$lock")")" != postgres ] && rm -f "$lock"
+        # A server killed without a shutdown leaves its socket lock, and its pid may still be taken by
+        # another program or by the killed server itself, left unreaped; no answer on the socket means stale.
+        local answer=0
+        pg_isready -q -h /var/run/postgresql -p "$port" || answer=$?
+        [ "$answer" = 2 ] && rm -f "/var/run/postgresql/.s.PGSQL.$port.lock"
         pg_ctlcluster "$version" "$cluster" start
     done
     su postgres -c "psql -tAc \"select 1 from pg_roles where rolname = 'sbm'\"" | grep -q 1 ||
