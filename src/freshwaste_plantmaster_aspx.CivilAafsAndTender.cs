@@ -24,7 +24,7 @@ namespace ASP {
            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color:rgb(255,204,204);");
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         37205,
                         169,
@@ -40,7 +40,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         37374,
                         59,
@@ -71,7 +71,7 @@ namespace ASP {
            @__ctrl.ErrorMessage = "*Not a valid number.";
            @__ctrl.ForeColor = System.Drawing.Color.Red;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         37433,
                         224,
@@ -88,7 +88,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                                <td></td>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                            </tr>\r\n                                             <tr>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                                <td></td>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr>\r\n                                                <td align=\"center\" bgcolor=\"#003366\" colspan=\"5\" style=\"height: 40px;\">\r\n                                                    <font color=\"#fff\"><b>Civil Works</b></font>\r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr>\r\n                                            \r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>AA&FS No. : </b> </td><td align=\"left\">\r\n                                                        ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         37657,
                         1758,
@@ -112,7 +112,7 @@ namespace ASP {
            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color:rgb(255,204,204);");
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         39415,
                         185,
@@ -129,7 +129,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        \r\n                                                </td>\r\n                                                <td></td>\r\n                                                <td style=\"text-align: left; width:400px;\" >\r\n                                                    <b>AA&FS Date  : </b> </td><td align=\"left\">\r\n                                                         <!-- Ajax control for date control -->\r\n                                                    ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         39600,
                         515,
@@ -142,10 +142,10 @@ namespace ASP {
            AjaxControlToolkit.CalendarExtender @__ctrl;
            @__ctrl = new AjaxControlToolkit.CalendarExtender();
            this.CalendarExtender8 = @__ctrl;
-           ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-           ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-           ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender8";
-           ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtcivil_work_aafs_memo_dt";
+           @__ctrl.TemplateControl = this;
+           @__ctrl.ApplyStyleSheetSkin(this);
+           @__ctrl.ID = "CalendarExtender8";
+           @__ctrl.TargetControlID = "txtcivil_work_aafs_memo_dt";
            // The format string has to agree with how the server reads this date back. A change
            // here alone makes picked dates fail to parse or swap day and month. Capital MM is
            // month; lowercase mm would be minutes.
@@ -154,7 +154,7 @@ namespace ASP {
            // given to the ImageButton below, so both must change together.
            @__ctrl.PopupButtonID = "ImageButton1";
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         40115,
                         288,
@@ -168,7 +168,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("                            \r\n                                                <!-- Ajax control for Watermark textbox -->\r\n                                                ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         40403,
                         171,
@@ -181,16 +181,16 @@ namespace ASP {
            AjaxControlToolkit.TextBoxWatermarkExtender @__ctrl;
            @__ctrl = new AjaxControlToolkit.TextBoxWatermarkExtender();
            this.TextBoxWatermarkExtender8 = @__ctrl;
-           ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-           ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-           ((System.Web.UI.Control)(@__ctrl)).ID = "TextBoxWatermarkExtender8";
-           ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtcivil_work_aafs_memo_dt";
+           @__ctrl.TemplateControl = this;
+           @__ctrl.ApplyStyleSheetSkin(this);
+           @__ctrl.ID = "TextBoxWatermarkExtender8";
+           @__ctrl.TargetControlID = "txtcivil_work_aafs_memo_dt";
            // This text is display only, so lowercase mm is harmless here. It should still read the
            // same order as the calendar Format, day before month, or users will type dates the
            // picker disagrees with.
            @__ctrl.WatermarkText = "dd/mm/yyyy";
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         40574,
                         344,
@@ -204,7 +204,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                                ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         40918,
                         52,
@@ -224,7 +224,7 @@ namespace ASP {
            @__ctrl.ID = "txtcivil_work_aafs_memo_dt";
            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 90px; background-color:rgb(255,204,204);");
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         40970,
                         130,
@@ -244,7 +244,7 @@ namespace ASP {
            // The image path stays valid whatever folder the page sits in.
            @__ctrl.ImageUrl = "~/images/cal.gif";
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         41100,
                         146,
@@ -260,7 +260,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl(" <!--DOB selection image -->\r\n                                               </td>\r\n                                            </tr>\r\n                                             <tr>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                                <td></td>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                            </tr>\r\n                                             <tr>\r\n                                            \r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>AA&FS Amount (Amt in Rs.)  : </b> </td><td align=\"left\">\r\n                                                       ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         41246,
                         1115,
@@ -284,7 +284,7 @@ namespace ASP {
            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color:rgb(255,204,204);");
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         42361,
                         181,
@@ -298,7 +298,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         42542,
                         57,
@@ -326,7 +326,7 @@ namespace ASP {
            @__ctrl.ErrorMessage = "*Not a valid number.";
            @__ctrl.ForeColor = System.Drawing.Color.Red;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         42599,
                         235,
@@ -342,7 +342,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                                <td></td>\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Tender Called ? : </b> </td><td align=\"left\">\r\n                                                        ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         42834,
                         368,
@@ -356,7 +356,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         43340,
                         59,
@@ -419,7 +419,7 @@ namespace ASP {
            // until code or view state changes it.
            this.__BuildControl__control262(@__ctrl.Items);
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         43399,
                         588,
@@ -435,7 +435,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                               \r\n                                            </tr>\r\n                                             <tr>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                                <td></td>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr>\r\n                                             \r\n                                                 <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Tender Finalized ? : </b> </td><td align=\"left\">\r\n                                                        ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         43987,
                         1144,
@@ -449,7 +449,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         45269,
                         59,
@@ -504,7 +504,7 @@ namespace ASP {
            // as Yes.
            this.__BuildControl__control267(@__ctrl.Items);
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         45328,
                         591,
@@ -520,7 +520,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td></td>\r\n                                               <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Tender Finalized on which call? : </b> </td><td align=\"left\">\r\n                                                        ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         45919,
                         382,
@@ -534,7 +534,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         46439,
                         59,
@@ -679,7 +679,7 @@ namespace ASP {
            // still posts a call number.
            this.__BuildControl__control272(@__ctrl.Items);
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         46498,
                         1268,
@@ -695,7 +695,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                \r\n                                                 \r\n                                            </tr>\r\n                                             <tr>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                                <td></td>\r\n                                                <td style=\"text-align: left; width:600px; height:20px;\">\r\n                                                    </td><td align=\"left\">\r\n                                                </td>\r\n                                            </tr>\r\n                                            <tr>\r\n                                            \r\n                                                \r\n                                                 <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Tender No. : </b> </td><td align=\"left\">\r\n                                                        ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         47766,
                         1237,
@@ -719,7 +719,7 @@ namespace ASP {
            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "background-color:rgb(255,204,204);");
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         49003,
                         171,
@@ -735,7 +735,7 @@ namespace ASP {
            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        \r\n                                                </td>\r\n                                               <td></td>\r\n                                                <td style=\"text-align: left; width:400px;\" >\r\n                                                    <b>Tender Date  : </b> </td><td align=\"left\"> \r\n                                                         <!-- Ajax control for date control -->\r\n                                                    ");
            @__ctrl.TemplateControl = this;
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         49174,
                         516,
@@ -748,10 +748,10 @@ namespace ASP {
            AjaxControlToolkit.CalendarExtender @__ctrl;
            @__ctrl = new AjaxControlToolkit.CalendarExtender();
            this.CalendarExtender1 = @__ctrl;
-           ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-           ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-           ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender1";
-           ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txttender_dt";
+           @__ctrl.TemplateControl = this;
+           @__ctrl.ApplyStyleSheetSkin(this);
+           @__ctrl.ID = "CalendarExtender1";
+           @__ctrl.TargetControlID = "txttender_dt";
            // The format matches the civil-works date calendar, so both dates on the page reach the
            // server in the same day/month/year form.
            @__ctrl.Format = "dd/MM/yyyy";
@@ -759,7 +759,7 @@ namespace ASP {
            // button in the same naming container, or the calendar only opens by focusing the box.
            @__ctrl.PopupButtonID = "ImageButton24";
            __PageInspector_SetTraceData(new object[] {
-                        ((object)(@__ctrl)),
+                        @__ctrl,
                         null,
                         49690,
                         275,

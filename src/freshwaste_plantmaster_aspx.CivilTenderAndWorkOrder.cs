@@ -18,10 +18,10 @@ namespace ASP {
             // The field is assigned before any property is set, so code-behind holding
             // this.TextBoxWatermarkExtender1 sees the same instance that is added to the page.
             this.TextBoxWatermarkExtender1 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "TextBoxWatermarkExtender1";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txttender_dt";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "TextBoxWatermarkExtender1";
+            __ctrl.TargetControlID = "txttender_dt";
             // The watermark is only hint text shown while the box is empty, so its lowercase "mm"
             // is not a format string. It must stay in the same day/month/year order as the date
             // the page expects, or users will type the month first.
@@ -45,7 +45,7 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             // The skin is applied before the ID and style are set, so the explicit values below
             // take priority over anything a theme skin supplies.
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txttender_dt";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 90px; background-color:rgb(255,204,204);");
             return __ctrl;
@@ -57,7 +57,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton24 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ImageButton24";
             // The "~/" prefix is resolved against the application root, so the icon path still
             // works if the page moves to another folder.
@@ -82,7 +82,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txttender_amt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txttender_amt";
             // MaxLength is rendered as the input's maxlength attribute. It limits typing in the
             // browser to 15 characters; the value posted back to the server is not cut to that
@@ -111,7 +111,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator8 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator8";
             __ctrl.ControlToValidate = "txttender_amt";
             // Double accepts a decimal amount such as 125000.50. Together with MaxLength 15 on the
@@ -145,7 +145,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtno_of_participants = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtno_of_participants";
             // The participant count uses the same 15-character limit as the amount boxes, far more
             // digits than an Integer check will accept.
@@ -171,7 +171,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator2 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator2";
             __ctrl.ControlToValidate = "txtno_of_participants";
             // Integer type rejects fractional counts such as 2.5. With DataTypeCheck an empty box
@@ -200,7 +200,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtL1_bidder_nm = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtL1_bidder_nm";
             // The bidder name allows up to 250 characters and has no type check, since it is free
             // text.
@@ -264,7 +264,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlwkord_issued = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlwkord_issued";
             __ctrl.CssClass = "form-control";
             // The list uses the same 30-pixel height as the text boxes so the controls in each row
@@ -295,7 +295,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtwkord_no = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtwkord_no";
             // The work order number is free text of up to 250 characters. Letters and symbols are
             // allowed because no validator is attached.
@@ -322,10 +322,10 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender __ctrl;
             __ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender6 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "CalendarExtender6";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtwkord_dt";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender6";
+            __ctrl.TargetControlID = "txtwkord_dt";
             // The format uses capital MM because lowercase mm means minutes in a .NET date format,
             // so "dd/mm/yyyy" here would put minutes in the month position. A date picked from the
             // popup is written into txtwkord_dt in this day/month/year form, for example
@@ -352,10 +352,10 @@ namespace ASP {
             AjaxControlToolkit.TextBoxWatermarkExtender __ctrl;
             __ctrl = new AjaxControlToolkit.TextBoxWatermarkExtender();
             this.TextBoxWatermarkExtender6 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "TextBoxWatermarkExtender6";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtwkord_dt";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "TextBoxWatermarkExtender6";
+            __ctrl.TargetControlID = "txtwkord_dt";
             // This extender targets the same box as CalendarExtender6, so one input carries both
             // the hint and the date popup. A date chosen from the calendar replaces the hint text.
             __ctrl.WatermarkText = "dd/mm/yyyy";
@@ -376,7 +376,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtwkord_dt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtwkord_dt";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 90px; background-color:rgb(255,204,204);");
             return __ctrl;
@@ -388,7 +388,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton6 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ImageButton6";
             __ctrl.ImageUrl = "~/images/cal.gif";
             return __ctrl;
@@ -410,7 +410,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtwkord_amt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtwkord_amt";
             __ctrl.MaxLength = 15;
             __ctrl.CssClass = "form-control";
@@ -434,7 +434,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator3 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator3";
             __ctrl.ControlToValidate = "txtwkord_amt";
             // Double is used here as for the tender amount, so both amounts accept decimals. An
@@ -499,7 +499,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlinstall_tranformer_plant = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlinstall_tranformer_plant";
             __ctrl.CssClass = "form-control";
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);

@@ -5,7 +5,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public freshwaste_plantmaster_aspx() {
-            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/CIVIL/freshwaste_plantmaster.aspx";
+            this.AppRelativeVirtualPath = "~/CIVIL/freshwaste_plantmaster.aspx";
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -67,7 +67,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlULB = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlULB";
             __ctrl.CssClass = "form-control";
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
@@ -91,7 +91,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtplant_name = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtplant_name";
             __ctrl.MaxLength = 250;
             __ctrl.CssClass = "form-control";
@@ -122,10 +122,10 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender __ctrl;
             __ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender2 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "CalendarExtender2";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txttimeline_asper_wkord";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender2";
+            __ctrl.TargetControlID = "txttimeline_asper_wkord";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton2";
             return __ctrl;
@@ -144,10 +144,10 @@ namespace ASP {
             AjaxControlToolkit.TextBoxWatermarkExtender __ctrl;
             __ctrl = new AjaxControlToolkit.TextBoxWatermarkExtender();
             this.TextBoxWatermarkExtender2 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "TextBoxWatermarkExtender2";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txttimeline_asper_wkord";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "TextBoxWatermarkExtender2";
+            __ctrl.TargetControlID = "txttimeline_asper_wkord";
             __ctrl.WatermarkText = "dd/mm/yyyy";
             return __ctrl;
         }
@@ -166,7 +166,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txttimeline_asper_wkord = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txttimeline_asper_wkord";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 90px;");
             return __ctrl;
@@ -178,7 +178,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton2 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ImageButton2";
             __ctrl.ImageUrl = "~/images/cal.gif";
             return __ctrl;
@@ -197,10 +197,10 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender __ctrl;
             __ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender7 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "CalendarExtender7";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txttimeline_tentative";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender7";
+            __ctrl.TargetControlID = "txttimeline_tentative";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton7";
             return __ctrl;
@@ -219,10 +219,10 @@ namespace ASP {
             AjaxControlToolkit.TextBoxWatermarkExtender __ctrl;
             __ctrl = new AjaxControlToolkit.TextBoxWatermarkExtender();
             this.TextBoxWatermarkExtender7 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "TextBoxWatermarkExtender7";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txttimeline_tentative";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "TextBoxWatermarkExtender7";
+            __ctrl.TargetControlID = "txttimeline_tentative";
             __ctrl.WatermarkText = "dd/mm/yyyy";
             return __ctrl;
         }
@@ -241,7 +241,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txttimeline_tentative = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txttimeline_tentative";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 90px;");
             return __ctrl;
@@ -253,7 +253,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton7 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ImageButton7";
             __ctrl.ImageUrl = "~/images/cal.gif";
             return __ctrl;
@@ -273,7 +273,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtelectrical_work_aafs_memo_no = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtelectrical_work_aafs_memo_no";
             __ctrl.MaxLength = 250;
             __ctrl.CssClass = "form-control";
@@ -296,10 +296,10 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender __ctrl;
             __ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender3 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "CalendarExtender3";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtelectrical_work_aafs_memo_dt";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender3";
+            __ctrl.TargetControlID = "txtelectrical_work_aafs_memo_dt";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton43";
             return __ctrl;
@@ -318,10 +318,10 @@ namespace ASP {
             AjaxControlToolkit.TextBoxWatermarkExtender __ctrl;
             __ctrl = new AjaxControlToolkit.TextBoxWatermarkExtender();
             this.TextBoxWatermarkExtender3 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "TextBoxWatermarkExtender3";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtelectrical_work_aafs_memo_dt";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "TextBoxWatermarkExtender3";
+            __ctrl.TargetControlID = "txtelectrical_work_aafs_memo_dt";
             __ctrl.WatermarkText = "dd/mm/yyyy";
             return __ctrl;
         }
@@ -340,7 +340,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtelectrical_work_aafs_memo_dt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtelectrical_work_aafs_memo_dt";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 90px; background-color:rgb(255,204,204);");
             return __ctrl;
@@ -352,7 +352,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton43 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ImageButton43";
             __ctrl.ImageUrl = "~/images/cal.gif";
             return __ctrl;
@@ -372,7 +372,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtelectrical_work_aafs_amt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtelectrical_work_aafs_amt";
             __ctrl.MaxLength = 250;
             __ctrl.CssClass = "form-control";
@@ -396,7 +396,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator5 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator5";
             __ctrl.ControlToValidate = "txtelectrical_work_aafs_amt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -455,7 +455,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddltender_called_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddltender_called_electrical";
             __ctrl.CssClass = "form-control";
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
@@ -514,7 +514,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddltender_finalized_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddltender_finalized_electrical";
             __ctrl.CssClass = "form-control";
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
@@ -661,7 +661,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddltender_finalized_call_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddltender_finalized_call_electrical";
             __ctrl.CssClass = "form-control";
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
@@ -686,7 +686,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txttender_no_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txttender_no_electrical";
             __ctrl.MaxLength = 250;
             __ctrl.CssClass = "form-control";
@@ -709,10 +709,10 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender __ctrl;
             __ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender4 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "CalendarExtender4";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txttender_dt_electrical";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender4";
+            __ctrl.TargetControlID = "txttender_dt_electrical";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton44";
             return __ctrl;
@@ -731,10 +731,10 @@ namespace ASP {
             AjaxControlToolkit.TextBoxWatermarkExtender __ctrl;
             __ctrl = new AjaxControlToolkit.TextBoxWatermarkExtender();
             this.TextBoxWatermarkExtender4 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "TextBoxWatermarkExtender4";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txttender_dt_electrical";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "TextBoxWatermarkExtender4";
+            __ctrl.TargetControlID = "txttender_dt_electrical";
             __ctrl.WatermarkText = "dd/mm/yyyy";
             return __ctrl;
         }
@@ -753,7 +753,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txttender_dt_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txttender_dt_electrical";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "width: 90px; background-color:rgb(255,204,204);");
             return __ctrl;
@@ -765,7 +765,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton44 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ImageButton44";
             __ctrl.ImageUrl = "~/images/cal.gif";
             return __ctrl;
@@ -785,7 +785,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txttender_amt_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txttender_amt_electrical";
             __ctrl.MaxLength = 15;
             __ctrl.CssClass = "form-control";
@@ -809,7 +809,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator9 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator9";
             __ctrl.ControlToValidate = "txttender_amt_electrical";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -834,7 +834,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtno_of_participants_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtno_of_participants_electrical";
             __ctrl.MaxLength = 15;
             __ctrl.CssClass = "form-control";
@@ -858,7 +858,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator6 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator6";
             __ctrl.ControlToValidate = "txtno_of_participants_electrical";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
@@ -883,7 +883,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtL1_bidder_nm_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtL1_bidder_nm_electrical";
             __ctrl.MaxLength = 250;
             __ctrl.CssClass = "form-control";
@@ -939,7 +939,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.DropDownList();
             this.ddlwkord_issued_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlwkord_issued_electrical";
             __ctrl.CssClass = "form-control";
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
@@ -964,7 +964,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtwkord_no_electrical = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtwkord_no_electrical";
             __ctrl.MaxLength = 250;
             __ctrl.CssClass = "form-control";
@@ -987,10 +987,10 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender __ctrl;
             __ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender5 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "CalendarExtender5";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtwkord_dt_electrical";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "CalendarExtender5";
+            __ctrl.TargetControlID = "txtwkord_dt_electrical";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton55";
             return __ctrl;
@@ -1009,10 +1009,10 @@ namespace ASP {
             AjaxControlToolkit.TextBoxWatermarkExtender __ctrl;
             __ctrl = new AjaxControlToolkit.TextBoxWatermarkExtender();
             this.TextBoxWatermarkExtender5 = __ctrl;
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(__ctrl)).ID = "TextBoxWatermarkExtender5";
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtwkord_dt_electrical";
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "TextBoxWatermarkExtender5";
+            __ctrl.TargetControlID = "txtwkord_dt_electrical";
             __ctrl.WatermarkText = "dd/mm/yyyy";
             return __ctrl;
         }
