@@ -388,12 +388,8 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
        private void __BuildControl__control262(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-           System.Web.UI.WebControls.ListItem @__ctrl1;
-           @__ctrl1 = this.__BuildControl__control263();
-           __ctrl.Add(@__ctrl1);
-           System.Web.UI.WebControls.ListItem @__ctrl2;
-           @__ctrl2 = this.__BuildControl__control264();
-           __ctrl.Add(@__ctrl2);
+           __ctrl.Add(this.__BuildControl__control263());
+           __ctrl.Add(this.__BuildControl__control264());
        }
 
         /// <summary>
@@ -479,12 +475,8 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
        private void __BuildControl__control267(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-           System.Web.UI.WebControls.ListItem @__ctrl1;
-           @__ctrl1 = this.__BuildControl__control268();
-           __ctrl.Add(@__ctrl1);
-           System.Web.UI.WebControls.ListItem @__ctrl2;
-           @__ctrl2 = this.__BuildControl__control269();
-           __ctrl.Add(@__ctrl2);
+           __ctrl.Add(this.__BuildControl__control268());
+           __ctrl.Add(this.__BuildControl__control269());
        }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -630,36 +622,16 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
        private void __BuildControl__control272(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-           System.Web.UI.WebControls.ListItem @__ctrl1;
-           @__ctrl1 = this.__BuildControl__control273();
-           __ctrl.Add(@__ctrl1);
-           System.Web.UI.WebControls.ListItem @__ctrl2;
-           @__ctrl2 = this.__BuildControl__control274();
-           __ctrl.Add(@__ctrl2);
-           System.Web.UI.WebControls.ListItem @__ctrl3;
-           @__ctrl3 = this.__BuildControl__control275();
-           __ctrl.Add(@__ctrl3);
-           System.Web.UI.WebControls.ListItem @__ctrl4;
-           @__ctrl4 = this.__BuildControl__control276();
-           __ctrl.Add(@__ctrl4);
-           System.Web.UI.WebControls.ListItem @__ctrl5;
-           @__ctrl5 = this.__BuildControl__control277();
-           __ctrl.Add(@__ctrl5);
-           System.Web.UI.WebControls.ListItem @__ctrl6;
-           @__ctrl6 = this.__BuildControl__control278();
-           __ctrl.Add(@__ctrl6);
-           System.Web.UI.WebControls.ListItem @__ctrl7;
-           @__ctrl7 = this.__BuildControl__control279();
-           __ctrl.Add(@__ctrl7);
-           System.Web.UI.WebControls.ListItem @__ctrl8;
-           @__ctrl8 = this.__BuildControl__control280();
-           __ctrl.Add(@__ctrl8);
-           System.Web.UI.WebControls.ListItem @__ctrl9;
-           @__ctrl9 = this.__BuildControl__control281();
-           __ctrl.Add(@__ctrl9);
-           System.Web.UI.WebControls.ListItem @__ctrl10;
-           @__ctrl10 = this.__BuildControl__control282();
-           __ctrl.Add(@__ctrl10);
+           __ctrl.Add(this.__BuildControl__control273());
+           __ctrl.Add(this.__BuildControl__control274());
+           __ctrl.Add(this.__BuildControl__control275());
+           __ctrl.Add(this.__BuildControl__control276());
+           __ctrl.Add(this.__BuildControl__control277());
+           __ctrl.Add(this.__BuildControl__control278());
+           __ctrl.Add(this.__BuildControl__control279());
+           __ctrl.Add(this.__BuildControl__control280());
+           __ctrl.Add(this.__BuildControl__control281());
+           __ctrl.Add(this.__BuildControl__control282());
        }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

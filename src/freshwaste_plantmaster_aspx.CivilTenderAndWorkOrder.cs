@@ -252,10 +252,8 @@ namespace ASP {
         private void __BuildControl__control294(System.Web.UI.WebControls.ListItemCollection __ctrl) {
             // Yes is added before No, so Yes is index 0 and is the selection shown when nothing
             // else is chosen. Swapping these two adds changes that default.
-            System.Web.UI.WebControls.ListItem __item295 = __BuildControl__control295();
-            __ctrl.Add(__item295);
-            System.Web.UI.WebControls.ListItem __item296 = __BuildControl__control296();
-            __ctrl.Add(__item296);
+            __ctrl.Add(this.__BuildControl__control295());
+            __ctrl.Add(this.__BuildControl__control296());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -487,10 +485,8 @@ namespace ASP {
         private void __BuildControl__control305(System.Web.UI.WebControls.ListItemCollection __ctrl) {
             // The same ordering rule applies here as for the work order list: Yes comes first and
             // so is the initial selection.
-            System.Web.UI.WebControls.ListItem __item306 = __BuildControl__control306();
-            __ctrl.Add(__item306);
-            System.Web.UI.WebControls.ListItem __item307 = __BuildControl__control307();
-            __ctrl.Add(__item307);
+            __ctrl.Add(this.__BuildControl__control306());
+            __ctrl.Add(this.__BuildControl__control307());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

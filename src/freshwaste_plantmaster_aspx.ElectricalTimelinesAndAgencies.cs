@@ -347,18 +347,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control373(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control374();
-            @__ctrl.Add(__ctrl2);
-            System.Web.UI.WebControls.ListItem __ctrl3;
-            __ctrl3 = this.__BuildControl__control375();
-            @__ctrl.Add(__ctrl3);
-            System.Web.UI.WebControls.ListItem __ctrl4;
-            __ctrl4 = this.__BuildControl__control376();
-            @__ctrl.Add(__ctrl4);
-            System.Web.UI.WebControls.ListItem __ctrl5;
-            __ctrl5 = this.__BuildControl__control377();
-            @__ctrl.Add(__ctrl5);
+            @__ctrl.Add(this.__BuildControl__control374());
+            @__ctrl.Add(this.__BuildControl__control375());
+            @__ctrl.Add(this.__BuildControl__control376());
+            @__ctrl.Add(this.__BuildControl__control377());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

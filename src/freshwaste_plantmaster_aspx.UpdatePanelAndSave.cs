@@ -538,9 +538,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control380(System.Web.UI.UpdatePanelTriggerCollection __ctrl) {
-            System.Web.UI.PostBackTrigger @__ctrl0;
-            @__ctrl0 = this.__BuildControl__control381();
-            __ctrl.Add(@__ctrl0);
+            __ctrl.Add(this.__BuildControl__control381());
         }
         
         #line 671 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
@@ -587,15 +585,14 @@ namespace ASP {
             this.__BuildControl__control380(@__ctrl.Triggers);
             
             #line 671 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            // Records this control and its position in the markup for the page inspector. The
+            // values in the array are used only for that tracing and do not affect rendering.
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     33797,
                     67289,
-                    false};
-            // Records this control and its position in the markup for the page inspector. The
-            // values in the array are used only for that tracing and do not affect rendering.
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    false});
             
             #line default
             #line hidden
@@ -610,13 +607,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                               \r\n                                ");
             
             #line 690 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101086,
                     67,
-                    true};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    true});
             
             #line default
             #line hidden
@@ -651,13 +647,12 @@ namespace ASP {
             #line hidden
             
             #line 690 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101153,
                     51,
-                    false};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    false});
             
             #line default
             #line hidden
@@ -672,13 +667,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
             #line 691 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101204,
                     34,
-                    true};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    true});
             
             #line default
             #line hidden
@@ -711,13 +705,12 @@ namespace ASP {
             #line hidden
             
             #line 694 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101238,
                     51,
-                    false};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    false});
             
             #line default
             #line hidden
@@ -732,13 +725,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
             #line 695 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101289,
                     34,
-                    true};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    true});
             
             #line default
             #line hidden
@@ -771,13 +763,12 @@ namespace ASP {
             #line hidden
             
             #line 697 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101323,
                     51,
-                    false};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    false});
             
             #line default
             #line hidden
@@ -792,13 +783,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
             #line 698 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101374,
                     34,
-                    true};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    true});
             
             #line default
             #line hidden
@@ -831,13 +821,12 @@ namespace ASP {
             #line hidden
             
             #line 700 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101408,
                     51,
-                    false};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    false});
             
             #line default
             #line hidden
@@ -852,13 +841,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
             #line 701 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101459,
                     34,
-                    true};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    true});
             
             #line default
             #line hidden
@@ -875,13 +863,12 @@ namespace ASP {
                     "margin-bottom: 5px;\">\r\n                                <center>\r\n                                ");
             
             #line 814 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101643,
                     276,
-                    true};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    true});
             
             #line default
             #line hidden
@@ -963,13 +950,12 @@ namespace ASP {
             #line hidden
             
             #line 819 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     101919,
                     349,
-                    false};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    false});
             
             #line default
             #line hidden
@@ -1009,13 +995,12 @@ Powered By: ALLAREL
 		 ");
             
             #line 1436 "C:\DORBEVO\FreshWater\sbm_wtm\Web\CIVIL\freshwaste_plantmaster.aspx"
-            object[] @__dataSourceArray = new object[5] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     102268,
                     1024,
-                    true};
-            __PageInspector_SetTraceData(@__dataSourceArray);
+                    true});
             
             #line default
             #line hidden

@@ -441,12 +441,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control322(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control323();
-            __ctrl.Add(__ctrl1);
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control324();
-            __ctrl.Add(__ctrl2);
+            __ctrl.Add(this.__BuildControl__control323());
+            __ctrl.Add(this.__BuildControl__control324());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -500,12 +496,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control327(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control328();
-            __ctrl.Add(__ctrl1);
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control329();
-            __ctrl.Add(__ctrl2);
+            __ctrl.Add(this.__BuildControl__control328());
+            __ctrl.Add(this.__BuildControl__control329());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -623,36 +615,16 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control332(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control333();
-            __ctrl.Add(__ctrl1);
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control334();
-            __ctrl.Add(__ctrl2);
-            System.Web.UI.WebControls.ListItem __ctrl3;
-            __ctrl3 = this.__BuildControl__control335();
-            __ctrl.Add(__ctrl3);
-            System.Web.UI.WebControls.ListItem __ctrl4;
-            __ctrl4 = this.__BuildControl__control336();
-            __ctrl.Add(__ctrl4);
-            System.Web.UI.WebControls.ListItem __ctrl5;
-            __ctrl5 = this.__BuildControl__control337();
-            __ctrl.Add(__ctrl5);
-            System.Web.UI.WebControls.ListItem __ctrl6;
-            __ctrl6 = this.__BuildControl__control338();
-            __ctrl.Add(__ctrl6);
-            System.Web.UI.WebControls.ListItem __ctrl7;
-            __ctrl7 = this.__BuildControl__control339();
-            __ctrl.Add(__ctrl7);
-            System.Web.UI.WebControls.ListItem __ctrl8;
-            __ctrl8 = this.__BuildControl__control340();
-            __ctrl.Add(__ctrl8);
-            System.Web.UI.WebControls.ListItem __ctrl9;
-            __ctrl9 = this.__BuildControl__control341();
-            __ctrl.Add(__ctrl9);
-            System.Web.UI.WebControls.ListItem __ctrl10;
-            __ctrl10 = this.__BuildControl__control342();
-            __ctrl.Add(__ctrl10);
+            __ctrl.Add(this.__BuildControl__control333());
+            __ctrl.Add(this.__BuildControl__control334());
+            __ctrl.Add(this.__BuildControl__control335());
+            __ctrl.Add(this.__BuildControl__control336());
+            __ctrl.Add(this.__BuildControl__control337());
+            __ctrl.Add(this.__BuildControl__control338());
+            __ctrl.Add(this.__BuildControl__control339());
+            __ctrl.Add(this.__BuildControl__control340());
+            __ctrl.Add(this.__BuildControl__control341());
+            __ctrl.Add(this.__BuildControl__control342());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -927,10 +899,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control354(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem __item295 = __BuildControl__control355();
-            __ctrl.Add(__item295);
-            System.Web.UI.WebControls.ListItem __item296 = __BuildControl__control356();
-            __ctrl.Add(__item296);
+            __ctrl.Add(this.__BuildControl__control355());
+            __ctrl.Add(this.__BuildControl__control356());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
